@@ -37,6 +37,8 @@ namespace PSW_TestSt5_LogData
             this.Controls.Add(this.ContPanel_bt);
             this.Name = "MainForm";
             this.Text = "PSW_TestSt5_LogData";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.ResumeLayout(false);
         }
 

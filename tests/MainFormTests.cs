@@ -1,14 +1,31 @@
+using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Threading;
 using Xunit;
 
 namespace PSW_TestSt5_LogData.Tests
 {
-    public class MainFormTests
+    // Each test runs in a new temp folder made the current directory, where the program keeps bootdtN.stg.
+    public class MainFormTests : IDisposable
     {
+        private readonly string g_Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
         // The built program, copied beside the tests; under the test runner Application.ExecutablePath is the runner.
         private readonly string g_Exe = typeof(MainForm).Assembly.Location;
+
+        public MainFormTests()
+        {
+            Directory.CreateDirectory(g_Dir);
+            Directory.SetCurrentDirectory(g_Dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(g_Dir, true);
+        }
 
         // Waits up to 5 s for copies of the program started with the switch, ends them and tells how many there were.
         private static int KillCopies(string no)
@@ -74,6 +91,67 @@ namespace PSW_TestSt5_LogData.Tests
             Assert.False(form.g_ContPanel.g_OpPanel_bt[3].Enabled);
             form.g_ContPanel.Dispose();
             form.Dispose();
+        }
+
+        [Fact]
+        public void Save_writes_the_settings_and_a_new_window_reads_them()
+        {
+            MainForm form = new MainForm("-No3", false);
+            form.Show();
+            form.ContPanel_bt.PerformClick();
+            form.g_ContPanel.LanguageSelect_cmb.SelectedIndex = 1;
+            form.g_ContPanel.g_OpStart_chk[3].Checked = true;
+            form.g_ContPanel.g_OpEndPos_chk[2].Checked = true;
+            form.g_ContPanel.ContPanel_Save_bt.PerformClick();
+            Assert.Equal(new[] { "L,1", "S,0,0,0,1,0,0", "E,0,0,1,0,0,0", "P," + form.Left + "," + form.Top }, File.ReadAllLines("bootdt3.stg"));
+
+            OpenControlPanel panel = new MainForm("-No3", false).g_ContPanel;
+            Assert.Equal(1, panel.LanguageSelect_cmb.SelectedIndex);
+            Assert.True(panel.g_OpStart_chk[3].Checked);
+            Assert.True(panel.g_OpEndPos_chk[2].Checked);
+            form.g_ContPanel.Dispose();
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Open_at_start_opens_the_checked_stands_but_not_the_own_one_nor_with_r()
+        {
+            File.WriteAllLines("bootdt1.stg", new[] { "S,0,0,0,1,0,0" });
+            File.WriteAllLines("bootdt4.stg", new[] { "S,0,0,0,1,0,0" });
+            MainForm recovered = new MainForm("-No1", true);
+            MainForm own = new MainForm("-No4", false);
+            MainForm started = new MainForm("-No1", false);
+            foreach (MainForm form in new[] { recovered, own, started })
+            {
+                form.g_ContPanel.g_Path = g_Exe;
+                form.Show();
+            }
+            // Only the stand 1 window started without -r opens stand 4.
+            Assert.Equal(1, KillCopies("-No4"));
+            Assert.False(started.g_ContPanel.g_OpPanel_bt[3].Enabled);
+        }
+
+        [Fact]
+        public void Window_opens_where_it_was_closed()
+        {
+            File.WriteAllLines("bootdt3.stg", new[] { "E,0,0,1,0,0,0", "P,123,45" });
+            MainForm form = new MainForm("-No3", false);
+            form.Show();
+            Assert.Equal(new Point(123, 45), form.Location);
+
+            form.Location = new Point(200, 60);
+            form.Close();
+            Assert.Contains("P,200,60", File.ReadAllLines("bootdt3.stg"));
+        }
+
+        [Fact]
+        public void A_bad_line_keeps_what_was_read_before_it()
+        {
+            File.WriteAllLines("bootdt2.stg", new[] { "L,1", "S,0,0,1,x,0,0", "E,1,1,1,1,1,1" });
+            OpenControlPanel panel = new MainForm("-No2", false).g_ContPanel;
+            Assert.Equal(1, panel.LanguageSelect_cmb.SelectedIndex);
+            Assert.True(panel.g_OpStart_chk[2].Checked);
+            Assert.False(panel.g_OpEndPos_chk[0].Checked);
         }
     }
 }
