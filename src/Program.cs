@@ -75,22 +75,23 @@ namespace PSW_TestSt5_LogData {
                         // used.
                         try {
                             // StreamReader の作成
-                            StreamReader sr = new StreamReader(fileName, Encoding.Default);
+                            using (StreamReader sr = new StreamReader(fileName, Encoding.Default)) {
 
-                            // ファイルの読み込み
-                            while (0 <= sr.Peek()) {
-                                string[] values = sr.ReadLine().Split(',');
-                                if (1 < values.Length) {
-                                    // The last "L" line in the file decides the language; a value
-                                    // other than 1 means Japanese.
-                                    if (values[0] == "L") {     // 言語モード
-                                        mode = int.Parse(values[1]);
+                                // ファイルの読み込み
+                                while (0 <= sr.Peek()) {
+                                    string[] values = sr.ReadLine().Split(',');
+                                    if (1 < values.Length) {
+                                        // The last "L" line in the file decides the language; a value
+                                        // other than 1 means Japanese.
+                                        if (values[0] == "L") {     // 言語モード
+                                            mode = int.Parse(values[1]);
+                                        }
                                     }
                                 }
-                            }
 
-                            // StreamReader の解放
-                            sr.Close();
+                                // StreamReader の解放
+                                sr.Close();
+                            }
                         } catch { }
                     }
 
