@@ -38,7 +38,7 @@ namespace PSW_TestSt5_LogData
             this.OpStart_3_chk = new System.Windows.Forms.CheckBox();
             this.LanguageSelect_cmb = new System.Windows.Forms.ComboBox();
             this.ContPanel_Exit_bt = new System.Windows.Forms.Button();
-            this.label26 = new System.Windows.Forms.Label();
+            this.Language_lbl = new System.Windows.Forms.Label();
             this.ContPanel_Save_bt = new System.Windows.Forms.Button();
             this.OpPanel_grp.SuspendLayout();
             this.OpEndPos_grp.SuspendLayout();
@@ -332,17 +332,17 @@ namespace PSW_TestSt5_LogData
             this.ContPanel_Exit_bt.UseVisualStyleBackColor = true;
             this.ContPanel_Exit_bt.Click += new System.EventHandler(this.ContPanel_Exit_bt_Click);
             // 
-            // label26
+            // Language_lbl
             // 
-            this.label26.AutoSize = true;
-            this.label26.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label26.ForeColor = System.Drawing.Color.Blue;
-            this.label26.Location = new System.Drawing.Point(265, 9);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(59, 13);
-            this.label26.TabIndex = 92;
-            this.label26.Text = "Language";
-            this.label26.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.Language_lbl.AutoSize = true;
+            this.Language_lbl.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.Language_lbl.ForeColor = System.Drawing.Color.Blue;
+            this.Language_lbl.Location = new System.Drawing.Point(265, 9);
+            this.Language_lbl.Name = "Language_lbl";
+            this.Language_lbl.Size = new System.Drawing.Size(59, 13);
+            this.Language_lbl.TabIndex = 92;
+            this.Language_lbl.Text = "Language";
+            this.Language_lbl.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // ContPanel_Save_bt
             // 
@@ -361,7 +361,7 @@ namespace PSW_TestSt5_LogData
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(350, 151);
             this.Controls.Add(this.ContPanel_Save_bt);
-            this.Controls.Add(this.label26);
+            this.Controls.Add(this.Language_lbl);
             this.Controls.Add(this.ContPanel_Exit_bt);
             this.Controls.Add(this.LanguageSelect_cmb);
             this.Controls.Add(this.OpStart_grp);
@@ -395,7 +395,7 @@ namespace PSW_TestSt5_LogData
         private System.Windows.Forms.CheckBox OpStart_5_chk;
         private System.Windows.Forms.CheckBox OpStart_4_chk;
         private System.Windows.Forms.CheckBox OpStart_3_chk;
-        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label Language_lbl;
         public System.Windows.Forms.ComboBox LanguageSelect_cmb;
         private System.Windows.Forms.CheckBox OpEndPos_1_chk;
         private System.Windows.Forms.CheckBox OpStart_1_chk;
